@@ -63,7 +63,7 @@ namespace Typing.Master.Core
         {
             if ((source == null) || (target == null)) return 0.0;
             if ((source.Length == 0) || (target.Length == 0)) return 0.0;
-            if (source == target) return 1.0;
+            if (source == target) return 100.0;
 
             double stepsToSame = ComputeLevenshteinDistance(source, target);
             return ((1.0 - (stepsToSame / (double)Math.Max(source.Length, target.Length))) * 100);
@@ -71,8 +71,7 @@ namespace Typing.Master.Core
         public static int ComputeLevenshteinDistance(String source, String target)
         {
             if ((source == null) || (target == null)) return 0;
-            if ((source.Length == 0) || (target.Length == 0)) return 0;
-            if (source == target) return source.Length;
+            if (source == target) return 0;
 
             int sourceWordCount = source.Length;
             int targetWordCount = target.Length;
