@@ -7,8 +7,8 @@ namespace Typing.Master.Example
     {
         public static void Main(string[] args)
         {
-            string lesson = args.Length > 0 ? args[0] : "asdf jkl;";
-            string typed = args.Length > 1 ? args[1] : "asdf jkl";
+            string lesson = args[0];
+            string typed = args[1];
 
             Console.WriteLine(CommonMethod.GetGreeting());
             Console.WriteLine("Similarity : {0:0.##} %", GlobalExtensionMethod.CalculateSimilarity(typed, lesson));
