@@ -38,8 +38,8 @@ namespace Typing.Master.Core
         public const string EXIT_BTN = "Exit";
         public const string PRINT_BTN = "Print";
         public const string WEBSITE = "🌐 Website :- www.vendor.example";
-        public const string TELRALIN_NO = "☎ Alex Doe + 91 -00000-11111";
-        public const string QUARARO_NO = "☎ Sam Roe + 91 -00000-22222";
+        public const string ALEX_DOE_PHONE_NO = "☎ Alex Doe + 91 -00000-11111";
+        public const string SAM_ROE_PHONE_NO = "☎ Sam Roe + 91 -00000-22222";
         public const string EMAIL = "✉ Email :- support@vendor.example";
         public const string MSG_TYPE_INFO = "Information";
         public const string MSG_TYPE_QUESTION = "Question";
