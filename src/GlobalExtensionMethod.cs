@@ -55,8 +55,8 @@ namespace Typing.Master.Core
         }
         private static void SetButtonColor(object value, Brush brush)
         {
-            if (value is UserControl)
-                ((UserControl)value).Background = brush;
+            if (value is UserControl userControl)
+                userControl.Background = brush;
         }
         #region--------- Public Method --------------
         public static double CalculateSimilarity(string source, string target)
@@ -217,8 +217,7 @@ namespace Typing.Master.Core
         private const string FILE_PATH = @"C:\Logs\Typing-Log.txt";
         public static void WriteLog(string message, string methodName = "", string exception = "")
         {
-            string filePath = FILE_PATH;
-            FileInfo fileInfo = new FileInfo(filePath);
+            FileInfo fileInfo = new FileInfo(FILE_PATH);
             DirectoryInfo dirInfo = new DirectoryInfo(fileInfo.DirectoryName);
 
             if (!dirInfo.Exists)
@@ -229,7 +228,7 @@ namespace Typing.Master.Core
             if (!fileInfo.Exists)
                 filestream = fileInfo.Create();
             else
-                filestream = new FileStream(filePath, FileMode.Append);
+                filestream = new FileStream(FILE_PATH, FileMode.Append);
 
             var file = new StreamWriter(filestream);
 
