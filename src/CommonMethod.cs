@@ -30,15 +30,15 @@ namespace Typing.Master.Core
         public static void BoldAndHighlight(TextBox textbox, RichTextBox richTextBox)
         {
             int length = textbox.Text.TrimEnd().Length + 2;
-            TextPointer startPonter = richTextBox.Document.ContentStart;
-            while (startPonter.GetPointerContext(LogicalDirection.Forward) != TextPointerContext.Text)
+            TextPointer startPointer = richTextBox.Document.ContentStart;
+            while (startPointer.GetPointerContext(LogicalDirection.Forward) != TextPointerContext.Text)
             {
-                startPonter = startPonter.GetNextContextPosition(LogicalDirection.Forward);
+                startPointer = startPointer.GetNextContextPosition(LogicalDirection.Forward);
             }
 
-            TextPointer reverseStartPonter = startPonter.GetPositionAtOffset(0);
-            TextPointer reverseEndPonter = startPonter.GetPositionAtOffset(length);
-            TextRange textRange = new TextRange(reverseStartPonter, reverseEndPonter);
+            TextPointer highlightStartPointer = startPointer.GetPositionAtOffset(0);
+            TextPointer highlightEndPointer = startPointer.GetPositionAtOffset(length);
+            TextRange textRange = new TextRange(highlightStartPointer, highlightEndPointer);
             textRange.ApplyPropertyValue(TextElement.ForegroundProperty, Brushes.OrangeRed);//apply forgroud color
         }
     }
