@@ -10,7 +10,7 @@ namespace Typing.Master.Core
         public static readonly SolidColorBrush MidFingerBrush = new SolidColorBrush();
         public static readonly SolidColorBrush PointerFingerBrush = new SolidColorBrush();
         public static readonly SolidColorBrush RingFingerBrush = new SolidColorBrush();
-        public static readonly System.Windows.Media.Brush EllipseColorBrush = (System.Windows.Media.Brush)new BrushConverter().ConvertFromString("#FFECF2DE");
+        public static readonly Brush EllipseColorBrush = (Brush)new BrushConverter().ConvertFromString("#FFECF2DE");
         public static readonly ImmutableHashSet<string> LFingerLittle = new System.Collections.Generic.HashSet<string>() { "D1", "Q", "A", "Z", "LeftShift", "Oem3" }.ToImmutableHashSet();
         public static readonly ImmutableHashSet<string> LFingerRing = new System.Collections.Generic.HashSet<string>() { "D2", "W", "S", "X" }.ToImmutableHashSet();
         public static readonly ImmutableHashSet<string> LFingerMid = new System.Collections.Generic.HashSet<string>() { "D3", "E", "D", "C" }.ToImmutableHashSet();
@@ -24,9 +24,9 @@ namespace Typing.Master.Core
         {
             blueBrush.Color = Color.FromRgb(206, 66, 28);
             LittleFingerBrush.Color = Color.FromRgb(182, 3, 168);
-            MidFingerBrush.Color = Color.FromRgb(06, 38, 165);
-            PointerFingerBrush.Color = Color.FromRgb(01, 130, 148);
-            RingFingerBrush.Color = Color.FromRgb(011, 139, 01);
+            MidFingerBrush.Color = Color.FromRgb(6, 38, 165);
+            PointerFingerBrush.Color = Color.FromRgb(1, 130, 148);
+            RingFingerBrush.Color = Color.FromRgb(11, 139, 1);
         }
     }
     public static class GlobalCons
